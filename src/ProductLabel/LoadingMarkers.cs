@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace ProductLabel
+{
+    /// <summary>
+    /// Loads the marker definitions from an XML file.
+    /// </summary>
+    public class LoadingMarkers
+    {
+        string path;
+
+        public LoadingMarkers(string path)
+        {
+            this.path = path;
+        }
+
+        public List<TemplateIDs.Marker> Get()
+        {
+            // Any I/O or XML error propagates to the caller.
+            return new XmlDeserialization(this.path).Load<TemplateIDs.Markers>().List;
+        }
+    }
+}
