@@ -24,6 +24,7 @@ namespace ProductLabel
             {
                 // Getting the encoding happens inside the try block, so a failure there also
                 // yields an empty string.
+                Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
                 template = new FileReader(_path, Encoding.GetEncoding(1250)).Read();
 
             }
