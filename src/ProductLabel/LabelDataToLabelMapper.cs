@@ -42,18 +42,20 @@ namespace ProductLabel
         }
 
         /// <summary>
-        /// The cast truncates toward zero: 12.99 gives "12". A value beyond the int range throws
+        /// The price is rounded to two decimals first, so 12.995 gives "13", and the cast then
+        /// truncates toward zero: 12.99 gives "12". A value beyond the int range throws
         /// OverflowException.
         /// </summary>
         string GetPriceBeforePoint(decimal price)
         {
-            return ((int)price).ToString();
+            return ((int)decimal.Round(price, 2)).ToString();
         }
 
         string GetPriceAfterPoint(decimal price)
         {
-            // Rounding uses banker's rounding: 12.345 % 1 = 0.345, which rounds to 0.34.
-            decimal priceAfterPoint = decimal.Round(price % 1, 2);
+            // Rounding uses banker's rounding: 12.345 rounds to 12.34, whose fraction is 0.34.
+            // Rounding the whole price carries 12.995 into 13.00, as GetPriceBeforePoint does.
+            decimal priceAfterPoint = decimal.Round(price, 2) % 1;
 
             // The "00" format keeps a leading zero: 3.05 gives 0.05 * 100 = 5, which becomes "05".
             string text = (priceAfterPoint * 100).ToString("00");

@@ -48,6 +48,12 @@ namespace ProductLabel.Tests
                 + "^BY2,\"128\"^BCN,80,Y,N,N,A^FDAB-12^FS^XZ", label);
         }
 
+        [Fact]
+        public void GetLabel_CarriesRoundedFractionIntoWholePart()
+        {
+            Assert.Equal("^FD13,00^FS", Generate("^FDnzl_,n_^FS", new LabelData { PriceNetto = 12.995m }));
+        }
+
         [Theory]
         [InlineData("0")]
         [InlineData("1.505")]
