@@ -9,12 +9,12 @@ namespace ProductLabel
     class FindingKindOfBarcodeInTemplate
     {
         List<Marker> _barcodeMarkers;
-        string template;
+        string _template;
 
         public FindingKindOfBarcodeInTemplate(string template, List<Marker> barcodeMarkers)
         {
-            this.template = template;
-            this._barcodeMarkers = barcodeMarkers;
+            _template = template;
+            _barcodeMarkers = barcodeMarkers;
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ProductLabel
 
             foreach (var barcodeMarker in _barcodeMarkers)
             {
-                if(template.IndexOf(barcodeMarker.ID) != -1)
+                if(_template.IndexOf(barcodeMarker.ID) != -1)
                 {
                     marker = barcodeMarker;
                     break;

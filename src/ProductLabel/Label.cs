@@ -9,14 +9,14 @@ namespace ProductLabel
     /// </summary>
     class Label : IGetProperties
     {
-        Dictionary<string, Marker> list;
+        Dictionary<string, Marker> _ids;
 
         /// <summary>
         /// The marker map is built once from this template.
         /// </summary>
         public Label(string template)
         {
-            list = new LabelIDs(template).Get();
+            _ids = new LabelIDs(template).Get();
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace ProductLabel
 
         public Dictionary<string, Marker> GetIDs()
         {
-            return list;
+            return _ids;
         }
     }
 }

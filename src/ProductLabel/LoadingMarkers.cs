@@ -7,17 +7,17 @@ namespace ProductLabel
     /// </summary>
     public class LoadingMarkers
     {
-        string path;
+        string _path;
 
         public LoadingMarkers(string path)
         {
-            this.path = path;
+            _path = path;
         }
 
         public List<TemplateIDs.Marker> Get()
         {
             // Any I/O or XML error propagates to the caller.
-            return new XmlDeserialization(this.path).Load<TemplateIDs.Markers>().List;
+            return new XmlDeserialization(_path).Load<TemplateIDs.Markers>().List;
         }
     }
 }
