@@ -19,7 +19,7 @@ namespace ProductLabel
 
         void CompletePropertyToValidSize(ref string propertyValue, Marker marker)
         {
-            int BlankSpacesSize = 0;
+            int sizeDifference = 0;
 
             // Values longer than MaxSize keep their leftmost characters: MaxSize 3 turns "ABCDE"
             // into "ABC". A null value throws here.
@@ -33,9 +33,9 @@ namespace ProductLabel
                     }
                     else
                     {
-                        BlankSpacesSize = propertyValue.Length - Math.Abs(marker.MaxSize);
+                        sizeDifference = propertyValue.Length - Math.Abs(marker.MaxSize);
                         // Removing the excess from the end truncates the value to exactly MaxSize.
-                        propertyValue = propertyValue.Remove(propertyValue.Length - BlankSpacesSize, BlankSpacesSize);
+                        propertyValue = propertyValue.Remove(propertyValue.Length - sizeDifference, sizeDifference);
                     }
 
                 }
@@ -52,10 +52,10 @@ namespace ProductLabel
                     }
                     else
                     {
-                        BlankSpacesSize = Math.Abs(marker.MinSize) - propertyValue.Length;
+                        sizeDifference = Math.Abs(marker.MinSize) - propertyValue.Length;
                         // Pads to a total width of MinSize: MinSize 4 with '0' turns "12" into
                         // "0012".
-                        propertyValue = propertyValue.PadLeft(propertyValue.Length + BlankSpacesSize, marker.ComplementaryChar);
+                        propertyValue = propertyValue.PadLeft(propertyValue.Length + sizeDifference, marker.ComplementaryChar);
                     }
                 }
             }

@@ -15,15 +15,15 @@ namespace TemplateText
         /// </summary>
         public void Do<T>(ref string input, object assortment) where T : IGetProperties
         {
-            T labelIDs = (T)assortment;
+            T label = (T)assortment;
 
             // Each key is a property name looked up by reflection, so it must match a public
             // property of the assortment exactly.
-            foreach (var ID in labelIDs.GetIDs())
+            foreach (var item in label.GetIDs())
             {
                 // Replace is ordinal and case-sensitive, and it replaces every occurrence of the
                 // ID.
-                input = input.Replace(ID.Value.ID, GetValue(assortment, ID.Key).ToString());
+                input = input.Replace(item.Value.ID, GetValue(assortment, item.Key).ToString());
             }
         }
 

@@ -14,9 +14,9 @@ namespace TemplateText
             {
                 string stringPrice = conversionPrice.ToString("0.00");
 
-                decimal temp = decimal.Parse(stringPrice);
+                decimal parsedPrice = decimal.Parse(stringPrice);
 
-                if (conversionPrice == temp)
+                if (conversionPrice == parsedPrice)
                 {
                     isPriceCorrect = true;
                 }

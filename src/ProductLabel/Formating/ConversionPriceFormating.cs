@@ -30,16 +30,16 @@ namespace ProductLabel.Formating
 
         private bool CheckIfConversionPriceShouldBeRemovedFromTemplate(decimal conversionPrice)
         {
-            bool Remove = false;
+            bool remove = false;
 
             // A price counts as invalid when it is zero or negative, or has more than two
             // significant decimal places.
             if(conversionPrice <= 0 || !CheckIfPriceHasCorrectFormat(conversionPrice))
             {
-                Remove = true;
+                remove = true;
             }
 
-            return Remove;
+            return remove;
         }
 
         private bool CheckIfPriceHasCorrectFormat(decimal conversionPrice)
