@@ -58,9 +58,7 @@ namespace ProductLabel
             decimal priceAfterPoint = decimal.Round(price, 2) % 1;
 
             // The "00" format keeps a leading zero: 3.05 gives 0.05 * 100 = 5, which becomes "05".
-            string text = (priceAfterPoint * 100).ToString("00");
-            
-            return text;
+            return (priceAfterPoint * 100).ToString("00");
         }
     }
 }

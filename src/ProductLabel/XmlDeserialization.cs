@@ -19,8 +19,6 @@ namespace ProductLabel
 
         public T Load<T>()
         {
-            T model = default(T);
-
             try
             {
                 using (FileStream fs = File.OpenRead(_path))
@@ -30,9 +28,7 @@ namespace ProductLabel
 
                     // If the root element doesn't match what XmlSerializer expects for T,
                     // Deserialize throws.
-                    model = (T)s.Deserialize(reader);
-
-                    return model;
+                    return (T)s.Deserialize(reader);
                 }
             }
             catch (Exception ex)

@@ -14,10 +14,8 @@ namespace ProductLabel.Formating
             // Parameters.Markers must already be set by a LabelGenerator, or this throws.
             if (CheckIfConversionPriceShouldBeRemovedFromTemplate(conversionPrice))
             {
-                List<TemplateIDs.Marker> markers = Parameters.Markers;
-
                 // The group name is compared exactly and case-sensitively.
-                List<TemplateIDs.Marker> conversionPriceMarkers = markers.FindAll(p => p.Group == "Cena_Przelicznikowa_Stale");
+                List<TemplateIDs.Marker> conversionPriceMarkers = Parameters.Markers.FindAll(p => p.Group == "Cena_Przelicznikowa_Stale");
 
                 foreach (var conversionPriceMarker in conversionPriceMarkers)
                 {
